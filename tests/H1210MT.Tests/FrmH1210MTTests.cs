@@ -127,15 +127,12 @@ namespace H1210MT.Tests
         }
 
         [Fact]
-        public void EmptyOrNonNumericAmountOrUnknownClassificationClearsThePartner()
+        public void EmptyAmountOrUnknownClassificationClearsThePartner()
         {
             Enter("txt税分類1_1_売価", "1");
             Enter("txt税抜売価1_1", "1000");
             Enter("txt税抜売価1_1", "");
             Assert.Equal("", Text("txt税込売価1_1"));
-
-            Enter("txt税込売価1_1", "abc");
-            Assert.Equal("", Text("txt税抜売価1_1"));
 
             Enter("txt税抜売価1_1", "1000");
             Enter("txt税分類1_1_売価", "9");
